@@ -1,0 +1,3 @@
+public class Konstante {
+    public static bool uSobuZaMuzikuJe;
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class KontrolaAnimacija : MonoBehaviour {
+    public GameObject slushanje;
+
+    public void UgasiSlushanje() {
+        slushanje.SetActive(false);
+    }
+}
