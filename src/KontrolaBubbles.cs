@@ -7,11 +7,11 @@ public class KontrolaBubbles : MonoBehaviour {
     public GameObject LevelUp;
     public GameObject[] bubblesZaSpavacu;
 
-    public void UpaliBubble(int arg) {
+    public void UpaliBubble(int indeks) {
         // Does nothing while the level-up screen is active or the player is in the music room, so
         // no sound plays and current bubbles stay as they are.
         if (LevelUp.activeInHierarchy || Konstante.uSobuZaMuzikuJe) return;
-        Debug.Log("UpaliBubble: " + arg);
+        Debug.Log("UpaliBubble: " + indeks);
         UgasiSveBubbles();
 
         UgasiSveBubblesZaSpavacu();
@@ -19,17 +19,17 @@ public class KontrolaBubbles : MonoBehaviour {
         for (int i = 0; i < bubbles.Length; i++) {
             bubbles[i].SetActive(false);
         }
-        // Sound plays before the chosen bubble appears; arg must be a valid index into bubbles or
+        // Sound plays before the chosen bubble appears; indeks must be a valid index into bubbles or
         // this throws after everything is already hidden.
         kontrolaZvuka.PustiZvukInterface(6);
-        bubbles[arg].SetActive(true);
+        bubbles[indeks].SetActive(true);
     }
     public void UgasiSveBubbles() {
         for (int i = 0; i < bubbles.Length; i++) {
             bubbles[i].SetActive(false);
         }
     }
-    public void UpaliBubbleZaSpavacu(int arg) {
+    public void UpaliBubbleZaSpavacu(int indeks) {
         // Unlike UpaliBubble, the music-room flag is not checked here.
         if (LevelUp.activeInHierarchy)
             return;
@@ -38,8 +38,8 @@ public class KontrolaBubbles : MonoBehaviour {
 
         // Empty slots are allowed in the bedroom set; a null entry just hides everything and still
         // plays the sound.
-        if (bubblesZaSpavacu[arg] != null) {
-            bubblesZaSpavacu[arg].SetActive(true);
+        if (bubblesZaSpavacu[indeks] != null) {
+            bubblesZaSpavacu[indeks].SetActive(true);
         }
         KontrolaZvuka.kontrolaZvuka.PustiZvukInterface(6);
     }

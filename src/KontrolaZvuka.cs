@@ -7,7 +7,7 @@ public class KontrolaZvuka : MonoBehaviour {
     public void Awake() {
         kontrolaZvuka = this;
     }
-    public void PustiZvukInterface(int arg) {
-        zvukoviInterface[arg].Play();
+    public void PustiZvukInterface(int indeks) {
+        zvukoviInterface[indeks].Play();
     }
 }
